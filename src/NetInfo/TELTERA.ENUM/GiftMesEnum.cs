@@ -1,0 +1,7 @@
+namespace TELTERA.ENUM
+{
+    public enum GiftMesEnum:byte
+    {
+        everydaylogin=0,
+    }
+}

@@ -1,0 +1,9 @@
+namespace TELTERA.ENUM
+{
+    public enum PayEnum : byte
+    {
+        getinfo = 1,
+        payid,
+        checkid
+    }
+}

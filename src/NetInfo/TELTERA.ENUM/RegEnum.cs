@@ -1,0 +1,9 @@
+namespace TELTERA.ENUM
+{
+    public enum RegEnum : byte
+    {
+        haveUser=1,
+        error,
+        Success
+    }
+}

@@ -1,0 +1,8 @@
+namespace TELTERA.ENUM
+{
+    public enum SuccessOrFaildEnum : byte
+    {
+        success=1,
+        error
+    }
+}
